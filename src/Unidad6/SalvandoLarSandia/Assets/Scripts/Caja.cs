@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class Caja : MonoBehaviour
 {
+    private float coordenadaZDelObjeto;
+    private Vector3 compensacionDelMouse;
+
     private void OnMouseDown()
     {
         coordenadaZDelObjeto = Camera.main.WorldToScreenPoint(gameObject.transform.position).z;

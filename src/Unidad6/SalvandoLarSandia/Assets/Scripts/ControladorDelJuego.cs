@@ -6,6 +6,8 @@ public partial class ControladorDelJuego : MonoBehaviour
     private List<Transform> posicionesInicialesDeLasCajas = new List<Transform>();
     private List<GameObject> cajas = new List<GameObject>();
     public int numElementosDelNivel = 3;
+    public GameObject prefabDeLaCaja;
+    public Transform elemento1, elemento2, elemento3;
 
     void Start()
     {
